@@ -1,0 +1,4 @@
+public class GameModeState
+{
+    public static int gameMode;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LoadSceneUI : MonoBehaviour
+{
+    public TipsText asset;
+}
